@@ -1,0 +1,16 @@
+using GALTENEX.DB.GALTENEX.Domain.Models;
+
+namespace GALTENEX.DB.GALTENEX.Domain.Interfaces;
+/// <summary>
+/// Only record types derived from BaseModelLong qualify; returned queries run only when enumerated.
+/// </summary>
+public interface IOperacoesLong<T> where T : BaseModelLong
+{
+    T? Incluir(T entidade);
+    T? Alterar(T entidade);
+    bool Excluir(int Id);
+    T? SelecionarByID(int Id);
+    IEnumerable<T>? Selecionar(int top);
+    IQueryable<T>? SelecionarConsulta();
+    IQueryable<T>? SelecionarConsultaAsNoTraking();
+}

@@ -1,0 +1,20 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace GALTENEX.DB.GALTENEX.Domain.Models
+{
+    /// <summary>
+    /// A management note belongs to a user, through Usuario_ID inherited from BaseModel, and not to
+    /// a furnace. ConfirmacaoLeitura defaults to false on creation.
+    /// </summary>
+    public class Rel_NotasGerencia : BaseModel
+    {
+        [ForeignKey(nameof(Usuario_ID))]
+        public required Cfig_Usuarios Usuario { get; set; }
+        public DateTime DataHora { get; set; }        
+        public required string Data { get; set; }
+        public required string Assunto { get; set; }        
+        public required string Nota { get; set; }
+        public bool ConfirmacaoLeitura { get; set; }
+    }
+}
