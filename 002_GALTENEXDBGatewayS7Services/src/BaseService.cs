@@ -2,6 +2,7 @@ using GALTENEX.DB.GatewayS7.Domain;
 using GALTENEX.DB.GatewayS7.Domain.Interfaces;
 using GALTENEX.DB.GatewayS7.Domain.Models;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.ChangeTracking;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,7 +26,13 @@ namespace GALTENEX.DB.GatewayS7.Services
 
         public T Alterar(T entidade)
         {
-            throw new NotImplementedException();
+            EntityEntry entityEntry = _db.Entry(entidade);
+            // Marking the whole entry Modified writes every column; the entry is detached after
+            // saving so the same context can attach another instance with this key later.
+            entityEntry.State = EntityState.Modified;
+            _db.SaveChanges();
+            entityEntry.State = EntityState.Detached;
+            return entidade;
         }
 
         public bool Excluir(int Id)
@@ -54,7 +61,7 @@ namespace GALTENEX.DB.GatewayS7.Services
 
         public IEnumerable<T> Selecionar(int top)
         {
-            throw new NotImplementedException();
+            return _db.Set<T>().Take(top);
         }
 
         public T SelecionarByID(int Id)
@@ -65,12 +72,12 @@ namespace GALTENEX.DB.GatewayS7.Services
 
         public IQueryable<T> SelecionarConsulta()
         {
-            throw new NotImplementedException();
+            return _db.Set<T>();
         }
 
         public IQueryable<T> SelecionarConsultaAsNoTraking()
         {
-            throw new NotImplementedException();
+            return _db.Set<T>().AsNoTracking();
         }
     }
 }

@@ -20,7 +20,7 @@ namespace GALTENEX.DB.GatewayS7.Domain
         /// Read once, on first use of the type, from a file beside the assembly; if it is missing,
         /// the type initializer throws and every context fails.
         /// </summary>
-        public static string connBD = File.ReadAllText(AssemblyDirectory + @"\GALTENEX.DB.GS7CS.dll");
+        public static string connBD = File.ReadAllText(Path.Combine(AssemblyDirectory, "GALTENEX.DB.GS7CS.dll"));
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
             => optionsBuilder.UseSqlServer(connBD);
         private static string AssemblyDirectory
@@ -29,7 +29,7 @@ namespace GALTENEX.DB.GatewayS7.Domain
             {
                 // Going through UriBuilder and unescaping turns encoded characters such as %20
                 // back into the real path.
-                UriBuilder uri = new UriBuilder(Assembly.GetExecutingAssembly().Location);
+                UriBuilder uri = new UriBuilder(Assembly.GetExecutingAssembly().CodeBase);
                 return Path.GetDirectoryName(Uri.UnescapeDataString(uri.Path));
             }
 
