@@ -1,7 +1,7 @@
 // Stand-in for SQL Server (Microsoft.EntityFrameworkCore.SqlServer): no SQL Server runs here, so
 // UseSqlServer hands the context on to SQLite with the same connection string. A database that has
 // no tables yet gets the tables of the context's model on first use, as the real server already
-// holds them.
+// holds them, and the sample rows in "<context type>.sql" beside the program where it ships one.
 using System.Data.Common;
 using Microsoft.EntityFrameworkCore.Diagnostics;
 
@@ -25,6 +25,12 @@ namespace Microsoft.EntityFrameworkCore
                 return;
             using var criacao = connection.CreateCommand();
             criacao.CommandText = eventData.Context.Database.GenerateCreateScript();
+            criacao.ExecuteNonQuery();
+            // The sample rows a new database starts with, where the program ships them.
+            var amostra = Path.Combine(AppContext.BaseDirectory, eventData.Context.GetType().FullName + ".sql");
+            if (!File.Exists(amostra))
+                return;
+            criacao.CommandText = File.ReadAllText(amostra);
             criacao.ExecuteNonQuery();
         }
 
