@@ -96,6 +96,7 @@ namespace GALTENEX.DB.GALTENEX.Domain
               .HasIndex(u => u.CodFornecedor)
               .IsUnique();
 
+#if !NETFRAMEWORK
             // Declaring the table trigger makes EF Core avoid the OUTPUT clause when saving, which
             // SQL Server rejects on tables with triggers. Removing it makes saves to this table
             // fail.
@@ -104,6 +105,7 @@ namespace GALTENEX.DB.GALTENEX.Domain
             // Same reason as above: without this declaration, inserts into this trigger-bearing
             // table fail when SaveChanges runs.
             builder.Entity<Models.CtrlTerm_NivelTermico>().ToTable(tb => tb.HasTrigger("Trg_NivelTermico_InsertCDCKafka"));
+#endif
         }
 
         public BaseContext()
@@ -127,7 +129,7 @@ namespace GALTENEX.DB.GALTENEX.Domain
         {
             get
             {
-                var uriBuilder = new UriBuilder(System.Reflection.Assembly.GetExecutingAssembly().Location);
+                var uriBuilder = new UriBuilder(System.Reflection.Assembly.GetExecutingAssembly().CodeBase);
                 var path = Uri.UnescapeDataString(uriBuilder.Path);
                 return Path.GetDirectoryName(path);
             }
@@ -139,6 +141,6 @@ namespace GALTENEX.DB.GALTENEX.Domain
         /// initializer throws and every use of BaseContext fails. An edit to the file takes effect
         /// only after the process restarts.
         /// </summary>
-        public static string connBD = (File.ReadAllText(AssemblyDirectory + "\\GALTENEX.DB.BDCS.dll"));
+        public static string connBD = (File.ReadAllText(Path.Combine(AssemblyDirectory, "GALTENEX.DB.BDCS.dll")));
     }
 }

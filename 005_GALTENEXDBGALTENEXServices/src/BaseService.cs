@@ -64,6 +64,11 @@ namespace GALTENEX.DB.GALTENEX.Services
             return _db.Set<T>().FirstOrDefault(x => x.Id == Id);
         }
 
+        public IQueryable<T> SelecionarConsulta()
+        {
+            return _db.Set<T>();
+        }
+
         public IQueryable<T> SelecionarConsultaAsNoTraking()
         {
             return _db.Set<T>().AsNoTracking();

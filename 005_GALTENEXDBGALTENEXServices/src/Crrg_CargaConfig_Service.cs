@@ -5,11 +5,7 @@ namespace GALTENEX.DB.GALTENEX.Services
     using Microsoft.Data.SqlClient;
     using Microsoft.EntityFrameworkCore;
 
-    /// <summary>
-    /// The base type is Crrg_LeitoMatriz, so inherited operations act on that set, while the
-    /// methods below use Crrg_CargaConfig.
-    /// </summary>
-    public class Crrg_CargaConfig_Service : BaseService<Crrg_LeitoMatriz>
+    public class Crrg_CargaConfig_Service : BaseService<Crrg_CargaConfig>
     {
         public Crrg_CargaConfig_Service(BaseContext contexto) : base(contexto)
         {

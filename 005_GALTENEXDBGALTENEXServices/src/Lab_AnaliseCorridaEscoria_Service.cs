@@ -76,7 +76,7 @@ namespace GALTENEX.DB.GALTENEX.Services
             // `dataConsulta`.
             List<Lab_AnaliseCorridaEscoria> analises = _db.Lab_AnaliseCorridaEscoria.Include(x => x.Forno).AsNoTracking()
                 .Where(x => x.Forno.Id == fornoID && x.Data == dataConsulta)
-                .OrderBy(x => x.DataHora).OrderBy(x => x.CodigoCorridaDia).ToList();
+                .OrderBy(x => x.DataHora).ThenBy(x => x.CodigoCorridaDia).ToList();
 
             return analises;
         }

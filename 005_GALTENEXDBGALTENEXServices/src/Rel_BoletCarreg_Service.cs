@@ -70,7 +70,7 @@ namespace GALTENEX.DB.GALTENEX.Services
             bol.RitimoTeorico_Producao = boletim.RitimoTeorico_Producao;
             bol.RitimoTeorico_Carbono = boletim.RitimoTeorico_Carbono;
 
-            var trackerBoletim = _db.Entry<GALTENEX.DB.GALTENEX.Domain.Models.Rel_BoletimCarregamento>(bol);
+            var trackerBoletim = _db.Entry<Rel_BoletimCarregamento>(bol);
             // Setting Modified writes every column of the row, whether or not its value changed.
             trackerBoletim.State = Microsoft.EntityFrameworkCore.EntityState.Modified;
             this._db.SaveChanges();

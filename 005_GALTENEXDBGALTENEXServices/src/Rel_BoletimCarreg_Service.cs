@@ -202,10 +202,9 @@ namespace GALTENEX.DB.GALTENEX.Services
                 connection.Open();
                 using (var command = new Microsoft.Data.SqlClient.SqlCommand(query, connection))
                 {
-                    // AddWithValue infers the SQL type from the .NET value; a null property value
-                    // here is not turned into DBNull by this code.
-                    command.Parameters.AddWithValue("@Carvao_PesoAcum", boletim.Carvao_PesoAcum);
-                    command.Parameters.AddWithValue("@InjFinos_TaxaKgh", boletim.InjFinos_TaxaKgh);
+                    // AddWithValue infers the SQL type from the .NET value; a null value goes as DBNull.
+                    command.Parameters.AddWithValue("@Carvao_PesoAcum", (object)boletim.Carvao_PesoAcum ?? DBNull.Value);
+                    command.Parameters.AddWithValue("@InjFinos_TaxaKgh", (object)boletim.InjFinos_TaxaKgh ?? DBNull.Value);
                     command.Parameters.AddWithValue("@Id", boletim.Id);
                     // The affected-row count is discarded, so true is returned even when no row
                     // has that Id.

@@ -11,10 +11,9 @@ namespace GALTENEX.DB.GALTENEX.Domain.Models
     public class Rel_BoletimCarregamento : BaseModel
     {
         /// <summary>
-        /// nameof only compiles if Forno_ID is visible here, so the key property comes from
-        /// BaseModel. Renaming it there breaks this attribute and every sibling model that uses it.
+        /// The ForeignKey attribute names the shadow column Forno_ID that holds the furnace key.
         /// </summary>
-        [ForeignKey(nameof(Forno_ID))]
+        [ForeignKey("Forno_ID")]
         public required Adm_Fornos Forno { get; set; }
         public int Status { get; set; }
         /// <summary>

@@ -11,7 +11,7 @@ namespace GALTENEX.DB.GALTENEX.Domain.Models
     /// </summary>
     public class Rel_BoletimCorrida : BaseModel
     {
-        [ForeignKey(nameof(Forno_ID))]
+        [ForeignKey("Forno_ID")]
         public required Adm_Fornos Forno { get; set; }
         public int Status { get; set; }
         public string? Hora { get; set; }

@@ -9,7 +9,7 @@ namespace GALTENEX.DB.GALTENEX.Domain.Models
     /// </summary>
     public class Rel_FechamentoDia : BaseModel
     {
-        [ForeignKey(nameof(Forno_ID))]
+        [ForeignKey("Forno_ID")]
         public required Adm_Fornos Forno { get; set; }
         public DateTime Datahora { get; set; }
         public required string Data { get; set; }

@@ -4,12 +4,12 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace GALTENEX.DB.GALTENEX.Domain.Models
 {
     /// <summary>
-    /// A management note belongs to a user, through Usuario_ID inherited from BaseModel, and not to
+    /// A management note belongs to a user, through the shadow column Usuario_ID, and not to
     /// a furnace. ConfirmacaoLeitura defaults to false on creation.
     /// </summary>
     public class Rel_NotasGerencia : BaseModel
     {
-        [ForeignKey(nameof(Usuario_ID))]
+        [ForeignKey("Usuario_ID")]
         public required Cfig_Usuarios Usuario { get; set; }
         public DateTime DataHora { get; set; }        
         public required string Data { get; set; }

@@ -9,7 +9,7 @@ namespace GALTENEX.DB.GALTENEX.Domain.Models
     /// </summary>
     public class Var_GALTENEX_Indices : BaseModel
     {
-        [ForeignKey(nameof(Forno_ID))]
+        [ForeignKey("Forno_ID")]
         public required Adm_Fornos Forno { get; set; }
         public required string Variavel { get; set; }
         public required string Unidade { get; set; }

@@ -10,7 +10,7 @@ namespace GALTENEX.DB.GALTENEX.Domain.Models
     /// </summary>
     public class Var_Variaveis : BaseModel
     {
-        [ForeignKey(nameof(Forno_ID))]
+        [ForeignKey("Forno_ID")]
         public required Adm_Fornos Forno { get; set; }
         /// <summary>
         /// Tag is the local name and TagFonte the name at the source. The two are set
@@ -33,7 +33,7 @@ namespace GALTENEX.DB.GALTENEX.Domain.Models
         public bool GrafCarreg { get; set; }
         public int PeriodoHist { get; set; }
 
-        [ForeignKey(nameof(Fonte_ID))]
+        [ForeignKey("Fonte_ID")]
         public required Adm_FonteDados Fonte { get; set; }
         public required string TagFonte { get; set; }
         /// <summary>
