@@ -4,8 +4,6 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 namespace GALTENEX.DB.GALTENEX.Domain.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(BaseContext))]
-    [Migration("20240716171625_AnaliseResiduos")]
     public partial class AnaliseResiduos : Migration
     {
         /// <inheritdoc />

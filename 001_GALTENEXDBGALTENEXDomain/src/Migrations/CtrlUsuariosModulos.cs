@@ -13,7 +13,7 @@ namespace GALTENEX.DB.GALTENEX.Domain.Migrations
     /// </summary>
     [DbContext(typeof(BaseContext))]
     [Migration("20240430124940_CtrlUsuariosModulos")]
-    public class CtrlUsuariosModulos : Migration
+    public partial class CtrlUsuariosModulos : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)

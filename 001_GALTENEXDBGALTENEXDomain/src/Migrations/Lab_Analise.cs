@@ -7,8 +7,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace GALTENEX.DB.GALTENEX.Domain.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(BaseContext))]
-    [Migration("20240626170049_Lab_Analise")]
     public partial class Lab_Analise : Migration
     {
         /// <inheritdoc />

@@ -7,8 +7,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace GALTENEX.DB.GALTENEX.Domain.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(BaseContext))]
-    [Migration("20240617114829_UnirIndicesAlm")]
     public partial class UnirIndicesAlm : Migration
     {
         /// <inheritdoc />

@@ -1,5 +1,3 @@
-using Microsoft.EntityFrameworkCore.Metadata;
-using GALTENEX.DB.GALTENEX.Domain.Context;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Metadata;

@@ -1,4 +1,3 @@
-using GALTENEX.DB.GALTENEX.Domain.Context;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 

@@ -12,10 +12,8 @@ namespace GALTENEX.DB.GALTENEX.Domain.Migrations
     /// Up makes TipoId nullable and drops cascade delete; Down restores a required TipoId and
     /// cascade. Both directions must keep the same constraint name.
     /// </summary>
-    [DbContext(typeof(BaseContext))]
-    [Migration("20240618140824_mprima_materiaprima4")]
     /// <inheritdoc />
-    public class mprima_materiaprima4 : Migration
+    public partial class mprima_materiaprima4 : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)

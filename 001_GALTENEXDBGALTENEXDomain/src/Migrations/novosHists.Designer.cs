@@ -1,7 +1,6 @@
 #nullable disable
 
 using System;
-using GALTENEX.DB.GALTENEX.Domain.Data;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;

@@ -28,29 +28,30 @@ namespace GALTENEX.DB.GALTENEX.Domain.Migrations
             migrationBuilder.DropTable(
                 name: "Hist_Var_NivelTerm");
 
-            // Dropping Var_Variaveis discards its values, while GrafNivelTerm and GrafInstrum keep
-            // theirs, because there the column is only renamed back to Medias and Historiar.
+            // Dropping GrafArQuente, GrafGALTENEX and GrafCarreg discards their values, while
+            // GrafNivelTerm and GrafInstrum keep theirs, because they are only renamed back to
+            // Medias and Historiar.
             migrationBuilder.DropColumn(
-                name: "Var_Variaveis",
-                table: "GrafArQuente");
+                name: "GrafArQuente",
+                table: "Var_Variaveis");
 
             migrationBuilder.DropColumn(
-                name: "Var_Variaveis",
-                table: "GrafGALTENEX");
+                name: "GrafGALTENEX",
+                table: "Var_Variaveis");
 
             migrationBuilder.DropColumn(
-                name: "Var_Variaveis",
-                table: "GrafCarreg");
+                name: "GrafCarreg",
+                table: "Var_Variaveis");
 
             // Rename rather than drop, so existing data returns under the earlier column name.
             migrationBuilder.RenameColumn(
-                name: "Var_Variaveis",
-                table: "GrafNivelTerm",
+                name: "GrafNivelTerm",
+                table: "Var_Variaveis",
                 newName: "Medias");
 
             migrationBuilder.RenameColumn(
-                name: "Var_Variaveis",
-                table: "GrafInstrum",
+                name: "GrafInstrum",
+                table: "Var_Variaveis",
                 newName: "Historiar");
         }
     }

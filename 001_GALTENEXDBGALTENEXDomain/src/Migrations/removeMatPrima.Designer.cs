@@ -1,4 +1,3 @@
-using GALTENEX.DB.GALTENEX.Infrastructure;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
@@ -7,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace GALTENEX.DB.GALTENEX.Domain.Migrations
 {
-    [DbContext(typeof(BaseContext))]
-    [Migration("20240619140910_removeMatPrima")]
     public partial class removeMatPrima : Migration
     {
         protected override void Up(MigrationBuilder migrationBuilder)
