@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace GALTENEX.DB.GALTENEX.Domain.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(BaseContext))]
-    [Migration("20241219133420_m106")]
     public partial class m106 : Migration
     {
         /// <inheritdoc />
