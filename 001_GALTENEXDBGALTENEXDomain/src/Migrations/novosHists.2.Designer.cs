@@ -11,8 +11,6 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace GALTENEX.DB.GALTENEX.Domain.Migrations
 {
-    [DbContext(typeof(BaseContext))]
-    [Migration("20240619193702_novosHists")]
     public partial class novosHists : Migration
     {
     }
