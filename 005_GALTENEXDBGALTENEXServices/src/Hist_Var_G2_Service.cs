@@ -75,17 +75,16 @@ namespace GALTENEX.DB.GALTENEX.Services
 
         public Hist_Var_G2 GetLastHistByVar(string tag,int fornoID, DateTime dataHora)
         {
-            // Take(10) runs before the ordering, so the result is the latest of up to ten
-            // arbitrary earlier rows, not necessarily the nearest one. It is null when there are
-            // none.
-            return _db.Hist_Var_G2.Include(x => x.Variavel).Where(x => x.Variavel.Tag == tag && x.Forno.Id == fornoID && (x.DataHora < dataHora)).Take(10).OrderByDescending(x => x.DataHora).FirstOrDefault();
+            // The rows are ordered before Take(10), so the result is the nearest earlier reading.
+            // It is null when there are none.
+            return _db.Hist_Var_G2.Include(x => x.Variavel).Where(x => x.Variavel.Tag == tag && x.Forno.Id == fornoID && (x.DataHora < dataHora)).OrderByDescending(x => x.DataHora).Take(10).FirstOrDefault();
         }
 
         public Hist_Var_G2 GetNextHistByVar(string tag, int fornoID, DateTime dataHora)
         {
-            // The descending order applies only to the ten rows already taken. It returns null
+            // The ascending order applies before the ten rows are taken. It returns null
             // when no later reading exists.
-            return _db.Hist_Var_G2.Include(x => x.Variavel).Where(x => x.Variavel.Tag == tag && x.Forno.Id == fornoID && x.DataHora >dataHora ).Take(10).OrderByDescending(x=>x.DataHora).FirstOrDefault();
+            return _db.Hist_Var_G2.Include(x => x.Variavel).Where(x => x.Variavel.Tag == tag && x.Forno.Id == fornoID && x.DataHora >dataHora ).OrderBy(x=>x.DataHora).Take(10).FirstOrDefault();
         }
 
         public void Dispose()
