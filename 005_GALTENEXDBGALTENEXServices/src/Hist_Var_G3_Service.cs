@@ -72,16 +72,16 @@ namespace GALTENEX.DB.GALTENEX.Services
 
         public Hist_Var_G3 GetLastHistByVar(string tag,int fornoID, DateTime dataHora)
         {
-            // The limit of ten is applied before sorting, so the chosen row is the newest among
-            // whichever ten rows come back first. It is null if none exist.
-            return _db.Hist_Var_G3.Include(x => x.Variavel).Where(x => x.Variavel.Tag == tag && x.Forno.Id == fornoID && (x.DataHora < dataHora)).Take(10).OrderByDescending(x => x.DataHora).FirstOrDefault();
+            // The limit of ten is applied after sorting, so the chosen row is the newest reading
+            // before dataHora. It is null if none exist.
+            return _db.Hist_Var_G3.Include(x => x.Variavel).Where(x => x.Variavel.Tag == tag && x.Forno.Id == fornoID && (x.DataHora < dataHora)).OrderByDescending(x => x.DataHora).Take(10).FirstOrDefault();
         }
 
         public Hist_Var_G3 GetNextHistByVar(string tag, int fornoID, DateTime dataHora)
         {
-            // Sorting happens after Take(10), so the result is not guaranteed to be the nearest
+            // Sorting happens before Take(10), so the result is the nearest
             // following reading. It is null when none exist.
-            return _db.Hist_Var_G3.Include(x => x.Variavel).Where(x => x.Variavel.Tag == tag && x.Forno.Id == fornoID && x.DataHora > dataHora).Take(10).OrderByDescending(x => x.DataHora).FirstOrDefault();
+            return _db.Hist_Var_G3.Include(x => x.Variavel).Where(x => x.Variavel.Tag == tag && x.Forno.Id == fornoID && x.DataHora > dataHora).OrderBy(x => x.DataHora).Take(10).FirstOrDefault();
         }
 
         public void Dispose()
