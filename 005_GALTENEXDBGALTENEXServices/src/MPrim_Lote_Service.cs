@@ -42,8 +42,10 @@ namespace GALTENEX.DB.GALTENEX.Services {
                                                MinDataCriacao = g.Min(x => x.DataCriacao)
                                            }).FirstOrDefault();
 
-            // On an empty table FirstOrDefault yields null and this line throws a
-            // NullReferenceException.
+            // On an empty table FirstOrDefault yields null, so default dates are returned.
+            if (dataGroup == null) {
+                return (default(DateTime), default(DateTime));
+            }
             return (dataGroup.MaxDataCriacao, dataGroup.MinDataCriacao);
         }
 

@@ -71,6 +71,7 @@ public class MateriaPrimaTests
         using var banco = new Banco();
         var servico = new MPrim_Lote_Service(banco.Db);
         Assert.Null(servico.GetMaxCodigoLoteUsina_NoTrack());
+        Assert.Equal((default(DateTime), default(DateTime)), servico.GetMaxMinDataCriacao());
         Assert.True(servico.InsertLote(Lote("Calcário CPG_CAL1", 41, 501, 0)));
         servico.InsertLote(Lote("Calcário CAL_B", 40, 502, 2));
         servico.InsertLote(Lote("Hematita VALE", 7, 503, 5));
