@@ -131,8 +131,10 @@ namespace GALTENEX.DB.GALTENEX.Services
         public (DateTime MaxDataHora, DateTime MinDataHora) GetMaxMinDataHora()
         {
             // Grouping on a constant puts every row in one group, so max and min come back in one
-            // query. With no rows FirstOrDefault returns null and the next line throws.
+            // query. With no rows FirstOrDefault returns null and default dates are returned.
             var resultado = _db.MPrim_MateriaPrima.AsNoTracking().GroupBy(x => 1).Select(g => new { MaxDataHora = g.Max(x => x.DataHora), MinDataHora = g.Min(x => x.DataHora)}).FirstOrDefault();
+            if (resultado == null)
+                return (default(DateTime), default(DateTime));
             return (resultado.MaxDataHora, resultado.MinDataHora);
         }
 

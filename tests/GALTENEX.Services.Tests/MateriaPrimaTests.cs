@@ -20,6 +20,7 @@ public class MateriaPrimaTests
         banco.Novo(new MPrim_Tipos { Tipo = "Calcário", Grupo = "Fundentes", DataCriacao = Dia });
         banco.Novo(new MPrim_Tipos { Tipo = "Hematita", Grupo = "Minérios", DataCriacao = Dia });
         var servico = new MPrim_MateriaPrima_Service(banco.Db);
+        Assert.Equal((default(DateTime), default(DateTime)), servico.GetMaxMinDataHora());
         Assert.True(servico.InsertMateriaPrima(Materia("CPG_CAL1", "Calcário", "Fundentes", 41, 2)));
         servico.InsertIntegracaoFornecedor(Materia("VALE_HEM", "Hematita", "Minérios", 7, -3));
         servico.InsertMateriaPrima(Materia("CAL_B", "Calcário", "Fundentes", 40, 0));
