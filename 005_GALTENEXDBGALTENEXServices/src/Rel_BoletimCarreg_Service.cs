@@ -36,12 +36,11 @@ namespace GALTENEX.DB.GALTENEX.Services
             // Window is exclusive at both ends: with data 10:00 and qntHoras 3, rows strictly
             // after 07:00 and before 10:00; a row stamped exactly 07:00 or 10:00 is left out.
             DateTime inicio = data.AddHours(-1 * qntHoras);
-            var list = _db.Rel_BoletimCarregamento.AsNoTracking().Include(x => x.Forno)
-                .Where(x => x.DataHora < data && x.DataHora > inicio && x.Forno.Id == forno)
-                .OrderByDescending(x => x.DataHora);
             // Returned as a deferred query, so it runs on enumeration and needs the context still
             // undisposed at that point.
-            return list;
+            return _db.Rel_BoletimCarregamento.AsNoTracking().Include(x => x.Forno)
+                .Where(x => x.DataHora < data && x.DataHora > inicio && x.Forno.Id == forno)
+                .OrderByDescending(x => x.DataHora);
         }
 
         /// <summary>
@@ -77,8 +76,7 @@ namespace GALTENEX.DB.GALTENEX.Services
         {
             // Take applies after the Status filter and descending order, so top 5 gives the five
             // newest rows with Status 1 for that furnace.
-            var list = _db.Rel_BoletimCarregamento.AsNoTracking().Include("Forno").OrderByDescending(x => x.DataHora).Where(x => x.Forno.Id == forno && x.Status == 1).Take(top);
-            return list;
+            return _db.Rel_BoletimCarregamento.AsNoTracking().Include("Forno").OrderByDescending(x => x.DataHora).Where(x => x.Forno.Id == forno && x.Status == 1).Take(top);
         }
 
         /// <summary>
