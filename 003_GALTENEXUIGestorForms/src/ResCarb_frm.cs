@@ -18,10 +18,11 @@ public partial class ResCarb_frm
         resCarb_dgv.CellFormatting += PublicMethods.NomeNaGrade;
 
         using var db = new BaseContext();
+        var servico = new CtrlTerm_ResCarb_Service(db);
         int forno = PublicVars.FornoAtual.Id;
-        Preencher(Reservas(), new CtrlTerm_ResCarb_Service(db).GetUltimoResCarb_NoTrack(forno));
+        Preencher(Reservas(), servico.GetUltimoResCarb_NoTrack(forno));
         Preencher(Temperaturas(), new CtrlTerm_TempGusa_Service(db).GetUltimoTempGusa_NoTrack(forno));
-        resCarb_dgv.DataSource = new CtrlTerm_ResCarb_Service(db).GetResCarb_NoTrack(forno, 100).ToList();
+        resCarb_dgv.DataSource = servico.GetResCarb_NoTrack(forno, 100).ToList();
 
         // The temperatures stay locked until "Temperaturas" is checked.
         Temp_ckb_CheckedChanged(temp_ckb, EventArgs.Empty);
