@@ -1,6 +1,8 @@
 using GALTENEX.DB.GALTENEX.Domain;
 using GALTENEX.DB.GALTENEX.Domain.Models;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace GALTENEX.Domain.Tests;
 
@@ -64,6 +66,31 @@ public class GALTENEXDomainTests
             "20241029172934_m104", "20241031135623_m105", "20241219133420_m106",
             "20250227140738_CtrlTerm_ResTempoForaSonda",
         }, db.Database.GetMigrations());
+    }
+
+    [Fact]
+    public void GALTENEXIndices_liga_os_indices_existentes_a_um_forno()
+    {
+        using var db = NovoBanco();
+        var forno = new Adm_Fornos { Tag = "AF9", Ativo = true, GrupoHist = 1 };
+        db.Adm_Fornos.Add(forno);
+        db.SaveChanges();
+        // The table as the migration finds it: no Forno_ID yet, and one index already stored.
+        db.Database.ExecuteSqlRaw("DROP TABLE Var_GALTENEX_Indices");
+        db.Database.ExecuteSqlRaw("CREATE TABLE Var_GALTENEX_Indices (Id INTEGER PRIMARY KEY, MaximoALR_Alto REAL NOT NULL, " +
+            "MaximoALR_Alto_Alto REAL NOT NULL, MinimoALR_Baixo REAL NOT NULL, MinimoALR_Baixo_Baixo REAL NOT NULL, " +
+            "Ordem INTEGER NOT NULL, PonderalTecnologico INTEGER NOT NULL, Unidade TEXT NOT NULL, Variavel TEXT NOT NULL)");
+        db.Database.ExecuteSqlRaw("INSERT INTO Var_GALTENEX_Indices VALUES (1, 0, 0, 0, 0, 1, 1, '%', 'Eficiencia')");
+
+        var migracao = new DB.GALTENEX.Domain.Migrations.GALTENEXIndices();
+        var modelo = db.GetService<IModelRuntimeInitializer>().Initialize(migracao.TargetModel!);
+        // SQLite adds the foreign key by rebuilding the table (ef_temp_...), which SQL Server's column
+        // types in the recorded model don't allow; the rows the key will check are set before it.
+        foreach (var comando in db.GetService<IMigrationsSqlGenerator>().Generate(migracao.UpOperations, modelo)
+                     .TakeWhile(c => !c.CommandText.Contains("ef_temp_")))
+            db.Database.ExecuteSqlRaw(comando.CommandText);
+
+        Assert.Equal(forno.Id, db.Database.SqlQueryRaw<int>("SELECT Forno_ID AS Value FROM Var_GALTENEX_Indices").Single());
     }
 
     [Theory]

@@ -13,15 +13,16 @@ namespace GALTENEX.DB.GALTENEX.Domain.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Existing rows get Forno_ID 0 because the column is non-nullable; the foreign key
-            // added below fails unless an Adm_Fornos row with Id 0 exists or those rows are
-            // updated first.
+            // Existing rows get Forno_ID 0 because the column is non-nullable; they are moved to
+            // the first furnace so that the foreign key added below holds.
             migrationBuilder.AddColumn<int>(
                 name: "Forno_ID",
                 table: "Var_GALTENEX_Indices",
                 type: "int",
                 nullable: false,
                 defaultValue: 0);
+
+            migrationBuilder.Sql("UPDATE Var_GALTENEX_Indices SET Forno_ID = (SELECT MIN(Id) FROM Adm_Fornos)");
 
             migrationBuilder.CreateIndex(
                 name: "IX_Var_GALTENEX_Indices_Forno_ID",
